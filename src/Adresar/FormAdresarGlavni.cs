@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using Uvijek;
 using Npgsql;
-using Adresar_funkc;
+using static Adresar.Adresar_funkc;
 
 #endregion
 
