@@ -62,11 +62,12 @@ namespace Adresar.Tests
             return (T)objekt.GetType().GetField(ime, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(objekt);
         }
 
-        /// <summary>Poziva privatnu metodu; rukovatelj događaja dobiva (objekt, e).</summary>
+        /// <summary>Poziva privatnu metodu: rukovatelj događaja dobiva (objekt, e), metoda On... samo e.</summary>
         public static object Pozovi(object objekt, string metoda, EventArgs e = null)
         {
             MethodInfo m = objekt.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            return m.Invoke(objekt, m.GetParameters().Length == 0 ? null : new object[] { objekt, e ?? EventArgs.Empty });
+            int n = m.GetParameters().Length;
+            return m.Invoke(objekt, n == 0 ? null : n == 1 ? new object[] { e } : new object[] { objekt, e ?? EventArgs.Empty });
         }
 
         /// <summary>Tipka kakvu mreža dobiva od korisnika (ProcessDialogKey, pa KeyDown).</summary>
