@@ -160,7 +160,7 @@ namespace Adresar
             // screen.
             if (Convert.ToInt32(dgvPartneri.Rows[dgvPartneri.CurrentCellAddress.Y].Cells["Šifra"].Value) != -1)
             {
-                int sifra = Convert.ToInt32(dgvPartneri.Rows[dgvPartneri.CurrentCellAddress.Y].Cells["Šifra"].Value);
+                int sifra = Convert.ToInt32(dgvPartneri.Rows[dgvPartneri.CurrentCellAddress.Y].Cells["__partnerid"].Value);
                 // The constant ' ' column __brisi carries the delete mark: btnBrisiKontakt sets it
                 // to "D" and btnSpremiKontakte reads it.
                 string upit = "select adresar.Kontakti.kontaktiID as \"__Šifra\", adresar.Kontakti.opis as \"Opis\", adresar.Kontakti.broj as \"Broj\", adresar.Kontakti.email as \"E-mail\", adresar.Kontakti.napomena as \"Napomena\", ' ' as \"__brisi\" from adresar.Kontakti where kontakti.partnerID=" + sifra;
@@ -380,6 +380,9 @@ namespace Adresar
             {
                 case Keys.Insert:
                     btnNoviKontakt_Click(sender, e);
+                    break;
+                case Keys.Delete:
+                    btnBrisiKontakt_Click(sender, e);
                     break;
             }
         }

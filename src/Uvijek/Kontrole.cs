@@ -11,7 +11,8 @@ namespace Uvijek
 
     /// <summary>
     /// Mreža u kojoj Enter ne prelazi u idući red, nego stiže do KeyDown, gdje ga forma koristi
-    /// kao izbor trenutnog reda.
+    /// kao izbor trenutnog reda. Windows Enter daje ProcessDialogKey prije KeyDown, a Mono ga
+    /// nakon KeyDown daje ProcessDataGridViewKey, koji bi prešao u idući red.
     /// </summary>
     public class dgvEnter : DataGridView
     {
@@ -24,6 +25,11 @@ namespace Uvijek
             }
             return base.ProcessDialogKey(keyData);
         }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            return e.KeyData == Keys.Enter || base.ProcessDataGridViewKey(e);
+        }
     }
 
     /// <summary>
@@ -34,15 +40,24 @@ namespace Uvijek
     {
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == Keys.Enter && CurrentCell != null)
+            return keyData == Keys.Enter ? uredi() : base.ProcessDialogKey(keyData);
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            return e.KeyData == Keys.Enter ? uredi() : base.ProcessDataGridViewKey(e);
+        }
+
+        private bool uredi()
+        {
+            if (CurrentCell != null)
             {
                 if (IsCurrentCellInEditMode)
                     EndEdit();
                 else
                     BeginEdit(false);
-                return true;
             }
-            return base.ProcessDialogKey(keyData);
+            return true;
         }
     }
 

@@ -70,10 +70,16 @@ namespace Adresar.Tests
             return m.Invoke(objekt, n == 0 ? null : n == 1 ? new object[] { e } : new object[] { objekt, e ?? EventArgs.Empty });
         }
 
-        /// <summary>Tipka kakvu mreža dobiva od korisnika (ProcessDialogKey, pa KeyDown).</summary>
+        /// <summary>
+        /// Tipka kako je mreža dobiva pod Monom: za vrijeme uređivanja od polja za uređivanje kroz
+        /// ProcessDialogKey, inače kroz OnKeyDown (KeyDown, pa ProcessDataGridViewKey).
+        /// </summary>
         public static void Tipka(DataGridView mreza, Keys tipka)
         {
-            typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mreza, new object[] { tipka });
+            if (mreza.IsCurrentCellInEditMode)
+                typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(mreza, new object[] { tipka });
+            else
+                Pozovi(mreza, "OnKeyDown", new KeyEventArgs(tipka));
         }
 
         /// <summary>
