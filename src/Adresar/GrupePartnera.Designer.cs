@@ -18,6 +18,8 @@ namespace Adresar
         private void InitializeComponent()
         {
             this.dgvGrupe = new System.Windows.Forms.DataGridView();
+            this.btnNova = new System.Windows.Forms.Button();
+            this.btnBrisi = new System.Windows.Forms.Button();
             this.btnSpremi = new System.Windows.Forms.Button();
             this.btnOdustani = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dgvGrupe)).BeginInit();
@@ -25,17 +27,39 @@ namespace Adresar
             // 
             // dgvGrupe
             // 
+            this.dgvGrupe.AllowUserToAddRows = false;
+            this.dgvGrupe.AllowUserToDeleteRows = false;
             this.dgvGrupe.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvGrupe.BackgroundColor = System.Drawing.Color.LightSteelBlue;
-            this.dgvGrupe.Location = new System.Drawing.Point(12, 12);
+            this.dgvGrupe.Location = new System.Drawing.Point(12, 43);
             this.dgvGrupe.MultiSelect = false;
             this.dgvGrupe.Name = "dgvGrupe";
             this.dgvGrupe.Size = new System.Drawing.Size(400, 250);
             this.dgvGrupe.TabIndex = 0;
             // 
+            // btnNova
+            // 
+            this.btnNova.Location = new System.Drawing.Point(12, 12);
+            this.btnNova.Name = "btnNova";
+            this.btnNova.Size = new System.Drawing.Size(125, 25);
+            this.btnNova.TabIndex = 3;
+            this.btnNova.Text = "&Nova grupa";
+            this.btnNova.UseVisualStyleBackColor = true;
+            this.btnNova.Click += new System.EventHandler(this.btnNova_Click);
+            // 
+            // btnBrisi
+            // 
+            this.btnBrisi.Location = new System.Drawing.Point(150, 12);
+            this.btnBrisi.Name = "btnBrisi";
+            this.btnBrisi.Size = new System.Drawing.Size(125, 25);
+            this.btnBrisi.TabIndex = 4;
+            this.btnBrisi.Text = "&Briši grupu";
+            this.btnBrisi.UseVisualStyleBackColor = true;
+            this.btnBrisi.Click += new System.EventHandler(this.btnBrisi_Click);
+            // 
             // btnSpremi
             // 
-            this.btnSpremi.Location = new System.Drawing.Point(60, 275);
+            this.btnSpremi.Location = new System.Drawing.Point(60, 306);
             this.btnSpremi.Name = "btnSpremi";
             this.btnSpremi.Size = new System.Drawing.Size(130, 40);
             this.btnSpremi.TabIndex = 1;
@@ -45,7 +69,7 @@ namespace Adresar
             // 
             // btnOdustani
             // 
-            this.btnOdustani.Location = new System.Drawing.Point(234, 275);
+            this.btnOdustani.Location = new System.Drawing.Point(234, 306);
             this.btnOdustani.Name = "btnOdustani";
             this.btnOdustani.Size = new System.Drawing.Size(130, 40);
             this.btnOdustani.TabIndex = 2;
@@ -58,12 +82,15 @@ namespace Adresar
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.ClientSize = new System.Drawing.Size(424, 327);
+            this.ClientSize = new System.Drawing.Size(424, 358);
+            this.Controls.Add(this.btnBrisi);
+            this.Controls.Add(this.btnNova);
             this.Controls.Add(this.btnOdustani);
             this.Controls.Add(this.btnSpremi);
             this.Controls.Add(this.dgvGrupe);
             this.Name = "GrupePartnera";
-            this.Text = "Grupe partnera (nova grupa u zadnjem redu, brisanje s Del)";
+            this.Text = "Grupe partnera";
+            this.Load += new System.EventHandler(this.GrupePartnera_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvGrupe)).EndInit();
             this.ResumeLayout(false);
 
@@ -72,6 +99,8 @@ namespace Adresar
         #endregion
 
         private System.Windows.Forms.DataGridView dgvGrupe;
+        private System.Windows.Forms.Button btnNova;
+        private System.Windows.Forms.Button btnBrisi;
         private System.Windows.Forms.Button btnSpremi;
         private System.Windows.Forms.Button btnOdustani;
     }

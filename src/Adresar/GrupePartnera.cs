@@ -7,8 +7,8 @@ using Uvijek;
 namespace Adresar
 {
     /// <summary>
-    /// Grupe partnera: nova grupa se upisuje u zadnji red, Del briše označeni red, a Spremi
-    /// sprema sve promjene u adresar.grupapartnera.
+    /// Grupe partnera: dodavanje, izmjena i brisanje u mreži; Spremi sprema sve promjene u
+    /// adresar.grupapartnera.
     /// </summary>
     public partial class GrupePartnera : Form
     {
@@ -21,10 +21,27 @@ namespace Adresar
             da = new NpgsqlDataAdapter("select grupapartneraid, sifra, naziv from adresar.grupapartnera order by sifra", Postavke.UcitajConnectionString());
             new NpgsqlCommandBuilder(da);
             da.Fill(grupe);
+        }
+
+        private void GrupePartnera_Load(object sender, EventArgs e)
+        {
             dgvGrupe.DataSource = grupe;
             dgvGrupe.Columns["grupapartneraid"].Visible = false;
             dgvGrupe.Columns["sifra"].HeaderText = "Šifra";
             dgvGrupe.Columns["naziv"].HeaderText = "Naziv";
+        }
+
+        private void btnNova_Click(object sender, EventArgs e)
+        {
+            grupe.Rows.Add(grupe.NewRow());
+            dgvGrupe.CurrentCell = dgvGrupe["sifra", dgvGrupe.RowCount - 1];
+            dgvGrupe.BeginEdit(true);
+        }
+
+        private void btnBrisi_Click(object sender, EventArgs e)
+        {
+            if (dgvGrupe.CurrentRow != null)
+                ((DataRowView)dgvGrupe.CurrentRow.DataBoundItem).Row.Delete();
         }
 
         private void btnSpremi_Click(object sender, EventArgs e)

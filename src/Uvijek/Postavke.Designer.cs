@@ -66,6 +66,7 @@ namespace Uvijek
             this.Controls.Add(this.dgvPostavke);
             this.Name = "Postavke";
             this.Text = "Opcije";
+            this.Load += new System.EventHandler(this.Postavke_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvPostavke)).EndInit();
             this.ResumeLayout(false);
 

@@ -21,6 +21,10 @@ namespace Uvijek
         public Postavke()
         {
             InitializeComponent();
+        }
+
+        private void Postavke_Load(object sender, EventArgs e)
+        {
             dgvPostavke.DataSource = ucitaj();
             dgvPostavke.Columns["Sekcija"].ReadOnly = dgvPostavke.Columns["Postavka"].ReadOnly = true;
         }
