@@ -79,7 +79,11 @@ namespace Uvijek
             pdf.Save(datoteka);
             try
             {
-                Process.Start(datoteka);
+                // Mono na Linuxu ne otvara datoteku sam, nego preko xdg-open.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + datoteka + "\"");
+                else
+                    Process.Start(datoteka);
             }
             catch (Exception nn)
             {
