@@ -55,6 +55,8 @@ namespace Adresar
         private Label label5;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem grupePartneraToolStripMenuItem;
+        private ToolStripMenuItem opcijeToolStripMenuItem1;
+        private ToolStripMenuItem oProgramuToolStripMenuItem;
         private Label label6;
         private myComboBox comboGrupaPartnera;
         private Label label7;
@@ -149,6 +151,8 @@ namespace Adresar
             panelNoviKontakt = new System.Windows.Forms.Panel();
             menuStrip1 = new System.Windows.Forms.MenuStrip();
             grupePartneraToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            opcijeToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            oProgramuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             btnIspisiPartnere = new System.Windows.Forms.Button();
             checkBoxPretrazujPoOIBu = new System.Windows.Forms.CheckBox();
             label9 = new System.Windows.Forms.Label();
@@ -849,7 +853,9 @@ namespace Adresar
             // 
             menuStrip1.BackColor = System.Drawing.Color.LightSteelBlue;
             menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            grupePartneraToolStripMenuItem});
+            grupePartneraToolStripMenuItem,
+            opcijeToolStripMenuItem1,
+            oProgramuToolStripMenuItem});
             menuStrip1.Location = new System.Drawing.Point(0, 0);
             menuStrip1.Name = "menuStrip1";
             menuStrip1.Size = new System.Drawing.Size(999, 24);
@@ -862,6 +868,20 @@ namespace Adresar
             grupePartneraToolStripMenuItem.Size = new System.Drawing.Size(98, 20);
             grupePartneraToolStripMenuItem.Text = "Grupe partnera";
             grupePartneraToolStripMenuItem.Click += new System.EventHandler(grupePartneraToolStripMenuItem_Click_1);
+            // 
+            // opcijeToolStripMenuItem1
+            // 
+            opcijeToolStripMenuItem1.Name = "opcijeToolStripMenuItem1";
+            opcijeToolStripMenuItem1.Size = new System.Drawing.Size(56, 20);
+            opcijeToolStripMenuItem1.Text = "Opcije";
+            opcijeToolStripMenuItem1.Click += new System.EventHandler(opcijeToolStripMenuItem1_Click);
+            // 
+            // oProgramuToolStripMenuItem
+            // 
+            oProgramuToolStripMenuItem.Name = "oProgramuToolStripMenuItem";
+            oProgramuToolStripMenuItem.Size = new System.Drawing.Size(81, 20);
+            oProgramuToolStripMenuItem.Text = "O programu";
+            oProgramuToolStripMenuItem.Click += new System.EventHandler(oProgramuToolStripMenuItem_Click);
             // 
             // btnIspisiPartnere
             // 

@@ -27,6 +27,7 @@ namespace Uvijek
         {
             dgvPostavke.DataSource = ucitaj();
             dgvPostavke.Columns["Sekcija"].ReadOnly = dgvPostavke.Columns["Postavka"].ReadOnly = true;
+            dgvPostavke.AutoResizeColumns();
         }
 
         private void btnSpremi_Click(object sender, EventArgs e)
