@@ -294,6 +294,8 @@ namespace Adresar
             tbDodatakNazivu.Text = string.Empty;
             // Value 0 stands for no place chosen, and the save refuses it.
             comboBoxMjesto.SelectedValue = 0;
+            // Mono selects the first place for a value no item has, where .NET clears the selection.
+            if (!Equals(comboBoxMjesto.SelectedValue, 0)) comboBoxMjesto.SelectedIndex = -1;
             comboBoxDrzava.SelectedValue = "HR";
             comboGrupaPartnera.SelectedIndex = 0;
             tbNapomena.Text = string.Empty;

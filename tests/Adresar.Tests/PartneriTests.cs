@@ -112,6 +112,11 @@ namespace Adresar.Tests
             using (FormAdresarGlavni forma = Prozor())
             {
                 Pozovi(forma, "btnDodajPartner_Click");
+                Polje<TextBox>(forma, "tbNaziv").Text = "Gama";
+                Assert.Equal(new[] { "Niste upisali naziv ili mjesto!" }, SDijalozima(() => Pozovi(forma, "btnSpremiPromjenePartneri_Click")));
+                Assert.Equal(0L, Izvrsi("select count(*) from adresar.partneri where naziv = 'Gama'"));
+
+                Polje<TextBox>(forma, "tbNaziv").Text = "";
                 Polje<ComboBox>(forma, "comboBoxMjesto").SelectedValue = 1;
                 Assert.Equal(new[] { "Niste upisali naziv ili mjesto!" }, SDijalozima(() => Pozovi(forma, "btnSpremiPromjenePartneri_Click")));
 
