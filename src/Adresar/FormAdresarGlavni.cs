@@ -304,7 +304,11 @@ namespace Adresar
             tbPorezni_broj.Text = string.Empty;
             tbUlica.Text = string.Empty;
             tbBroj.Text = string.Empty;
-            checkBoxPPO.Checked = checkBoxERacun.Checked = false;
+            tbZiroracun.Text = string.Empty;
+            tbERacunMail.Text = string.Empty;
+            tbPoslovnaJedinica.Text = string.Empty;
+            tbAdresaIsporuke.Text = string.Empty;
+            checkBoxPPO.Checked = checkBoxERacun.Checked = checkBoxB2G.Checked = false;
             novi = true;
         }
 

@@ -77,8 +77,11 @@ namespace Adresar.Tests
         public void NoviPartnerSeSpremaIPrikazujeAUredivanjeSeSpremaIliOdustaje()
         {
             Napuni();
+            Izvrsi("update adresar.partneri set ziro_racun = 'HR1210010051863000160', eracunmail = 'racuni@beta.hr', b2g = true, pj = 'PJ2', adresaisporuke = 'Kaštela' where partnerid = 2");
             using (FormAdresarGlavni forma = Prozor())
             {
+                DataGridView mreza = Polje<DataGridView>(forma, "dgvPartneri");
+                mreza.CurrentCell = mreza[0, 1];
                 Pozovi(forma, "dgvPartneri_KeyUp", new KeyEventArgs(Keys.Insert));
                 Assert.Equal("4", Polje<NumericTextBox>(forma, "nmtbSifra").Text);
                 Assert.Equal("HR", Polje<myComboBox>(forma, "comboBoxDrzava").SelectedValue);
@@ -88,8 +91,9 @@ namespace Adresar.Tests
                 Assert.Empty(SDijalozima(() => Pozovi(forma, "btnSpremiPromjenePartneri_Click")));
                 Assert.Contains("Delta d.d.", Nazivi(forma));
                 Assert.Equal(1L, Izvrsi("select count(*) from adresar.partneri where sifra = 4 and naziv = 'Delta d.d.' and mjestoid = 2 and oib = '98765432106' and drzava = 'HR'"));
+                // Ništa od prethodno prikazanog partnera (Beta) ne prelazi na novoga.
+                Assert.Equal(1L, Izvrsi("select count(*) from adresar.partneri where sifra = 4 and ziro_racun = '' and eracunmail = '' and not b2g and pj = '' and adresaisporuke = ''"));
 
-                DataGridView mreza = Polje<DataGridView>(forma, "dgvPartneri");
                 mreza.CurrentCell = mreza[0, System.Array.IndexOf(Nazivi(forma), "Delta d.d.")];
                 Pozovi(forma, "btnUredi_Click");
                 Polje<TextBox>(forma, "tbNaziv").Text = "Delta 2 d.d.";
