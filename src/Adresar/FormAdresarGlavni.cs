@@ -372,8 +372,9 @@ namespace Adresar
                 case Keys.Enter:
                     // SuppressKeyPress keeps Enter from also reaching KeyPress and from moving the
                     // grid to the next row. The current row at close is what vratipartnera
-                    // returns.
+                    // returns; OK tells it a partner was picked.
                     e.SuppressKeyPress = true;
+                    DialogResult = DialogResult.OK;
                     Close();
                     break;
             }
@@ -675,16 +676,17 @@ namespace Adresar
         public static partner_struct vratipartnera(partner_struct _part, bool dodavanje = false)
         {
             // Opens the address book as a dialog and returns the partner on the current row when
-            // it closes. If no partner was picked (id 0 or below), it returns the partner that was
-            // passed in.
+            // it is closed with Enter or a double-click. If it is closed otherwise, or no partner
+            // was picked (id 0 or below), it returns the partner that was passed in.
             partner_struct p = new partner_struct();
             int staraid = _part.partnerid;
             // dodavanje decides whether the add and edit buttons are shown in the picker.
             FormAdresarGlavni far = new FormAdresarGlavni { dodavanje = dodavanje };
             far.ShowDialog();
-            if (far.dgvPartneri.Rows.Count > 0)
+            if (far.DialogResult == DialogResult.OK && far.dgvPartneri.Rows.Count > 0)
                 p = new partner_struct(Convert.ToInt32(far.dgvPartneri.CurrentRow.Cells["__partnerid"].Value));
             far.Close();
+            far.Dispose();
             if (p.partnerid <= 0)
             {
                 p = new partner_struct(staraid);

@@ -47,6 +47,16 @@ namespace Adresar.Tests
             Assert.False(dodavanje);
             Assert.Equal("Beta j.d.o.o.", izabran.naziv);
 
+            // Esc odustaje od izbora, pa se vraća proslijeđeni partner, a ne onaj na retku.
+            SDijalozima(() => izabran = FormAdresarGlavni.vratipartnera(new partner_struct(1)), f =>
+            {
+                Pozovi(f, "pretrazi");
+                DataGridView mreza = Polje<DataGridView>(f, "dgvPartneri");
+                mreza.CurrentCell = mreza[0, 1];
+                Pozovi(f, "dgvPartneri_KeyUp", new KeyEventArgs(Keys.Escape));
+            });
+            Assert.Equal("Alfa d.o.o.", izabran.naziv);
+
             SDijalozima(() => izabran = FormAdresarGlavni.vratipartnera(new partner_struct(3), true));
             Assert.Equal("Čokolada obrt", izabran.naziv);
         }
