@@ -537,10 +537,11 @@ namespace Adresar
                     // Every contact row is saved under the partner of the current partner row.
                     int curr = Convert.ToInt32(dgvPartneri.Rows[dgvPartneri.CurrentCellAddress.Y].Cells["__partnerid"].Value);
                     NpgsqlCommand command;
-                    // Rows marked "D" are deleted, rows without an id are inserted, and all other
-                    // rows are updated.
+                    // Rows marked "D" are deleted (one never saved is skipped), rows without an id
+                    // are inserted, and all other rows are updated.
                     if (dr.Cells["__brisi"].Value.ToString() == "D")
                     {
+                        if (dr.Cells["__Šifra"].Value == DBNull.Value) continue;
                         command = new NpgsqlCommand("DELETE FROM adresar.kontakti WHERE kontaktiID=" + dr.Cells["__Šifra"].Value, con);
                     }
                     else
@@ -612,6 +613,7 @@ namespace Adresar
 
         private void btnBrisiKontakt_Click(object sender, EventArgs e)
         {
+                if (dgvKontakti.CurrentCell == null) return;
                 editKontakti();
                 dgvKontakti.Rows[dgvKontakti.CurrentCell.RowIndex].Cells["__brisi"].Value = "D";
                 dgvKontakti.CurrentRow.DefaultCellStyle.BackColor = Color.IndianRed;

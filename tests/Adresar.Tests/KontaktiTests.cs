@@ -59,6 +59,30 @@ namespace Adresar.Tests
         }
 
         [Fact]
+        public void BrisanjeBezKontakataINespremljenogKontaktaNePuca()
+        {
+            Napuni();
+            DataGridView kontakti;
+            using (FormAdresarGlavni forma = NaCokoladi(out kontakti))
+            {
+                DataGridView partneri = Polje<DataGridView>(forma, "dgvPartneri");
+                partneri.CurrentCell = partneri[0, 0];
+                Pozovi(forma, "btnBrisiKontakt_Click");
+                Assert.False(Polje<Button>(forma, "btnSpremiKontakte").Visible);
+
+                partneri.CurrentCell = partneri[0, 2];
+                Pozovi(forma, "btnNoviKontakt_Click");
+                kontakti.EditingControl.Text = "web";
+                Tipka(kontakti, Keys.Enter);
+                kontakti.CurrentCell = kontakti[1, 2];
+                Pozovi(forma, "dgvKontakti_KeyUp", new KeyEventArgs(Keys.Delete));
+                Pozovi(forma, "btnSpremiKontakte_Click");
+                Assert.Equal(new[] { "mobitel", "fax" }, Opisi(kontakti));
+                Assert.Equal(2L, Izvrsi("select count(*) from adresar.kontakti"));
+            }
+        }
+
+        [Fact]
         public void OdustaniOdbacujePromjeneKontakata()
         {
             Napuni();
