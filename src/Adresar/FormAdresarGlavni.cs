@@ -330,7 +330,7 @@ namespace Adresar
                 naredbapartneri = sqlnaredbapartneri + " WHERE upper(adresar.partneri.naziv) LIKE '%" +
                                   trazi.Trim().ToUpper() +
                 "%' or to_char(adresar.partneri.sifra,'99999999999999') LIKE '%" +
-                                  trazi.ToUpper() + "%' or adresar.partneri.dodataknazivu LIKE '%" + 
+                                  trazi.ToUpper() + "%' or upper(adresar.partneri.dodataknazivu) LIKE '%" + 
                                   trazi.ToUpper()+ "%' " + pick;
                 // Contacts are cleared because the selected partner may not be in the new result.
                 dgvKontakti.DataSource = null;
@@ -667,7 +667,7 @@ namespace Adresar
             using (NpgsqlConnection con = new NpgsqlConnection(Postavke.UcitajConnectionString()))
             {
                 con.Open();
-                NpgsqlCommand command = new NpgsqlCommand("select naziv||' '||dodataknazivu from adresar.partneri where partnerid=" + _id, con);
+                NpgsqlCommand command = new NpgsqlCommand("select naziv||' '||coalesce(dodataknazivu,'') from adresar.partneri where partnerid=" + _id, con);
                 object wr = command.ExecuteScalar();
                 if (wr != null) return wr.ToString();
                 return "";
