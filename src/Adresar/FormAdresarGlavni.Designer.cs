@@ -906,7 +906,7 @@ namespace Adresar
             checkBoxPretrazujPoOIBu.TabIndex = 39;
             checkBoxPretrazujPoOIBu.Text = "Pretražuj po OIB-u";
             checkBoxPretrazujPoOIBu.UseVisualStyleBackColor = true;
-            checkBoxPretrazujPoOIBu.CheckedChanged += new System.EventHandler(checkBoxPretraczujPoOIBu_CheckedChanged);
+            checkBoxPretrazujPoOIBu.CheckedChanged += new System.EventHandler(checkBoxPretrazujPoOIBu_CheckedChanged);
             // 
             // label9
             // 

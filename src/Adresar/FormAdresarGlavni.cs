@@ -736,7 +736,7 @@ namespace Adresar
             Uvijek.printer.PrintDialog = backupprint;
         }
 
-        private void checkBoxPretraczujPoOIBu_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxPretrazujPoOIBu_CheckedChanged(object sender, EventArgs e)
         {
             // The choice is stored in the settings table, and Load reads it back from there.
             Uvijek.Postavke.spremiPostavkuUMaticni("partneripooibu", checkBoxPretrazujPoOIBu.Checked);
