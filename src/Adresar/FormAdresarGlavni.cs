@@ -79,9 +79,9 @@ namespace Adresar
 
         private void FormAdresarGlavni_Load(object sender, EventArgs e)
         {
-            object pp = Uvijek.Baze.npgsqlScalar("select postavka from adresar.maticni where nazivpostavke='partneripooibu'");
+            object postavka = Uvijek.Baze.npgsqlScalar("select postavka from adresar.maticni where nazivpostavke='partneripooibu'");
             // An empty stored value counts as checked; any other value has to parse as a boolean.
-            checkBoxPretrazujPoOIBu.Checked = (pp.ToString() == "") || Convert.ToBoolean(pp);
+            checkBoxPretrazujPoOIBu.Checked = (postavka.ToString() == "") || Convert.ToBoolean(postavka);
             if (mjesta)
                 comboBoxMjesto = Partneri.comboMjesto(Postavke.UcitajConnectionString(), comboBoxMjesto);
             // The country list comes from the embedded resource Drzave.csv; the resource name has
@@ -160,10 +160,10 @@ namespace Adresar
             // screen.
             if (Convert.ToInt32(dgvPartneri.Rows[dgvPartneri.CurrentCellAddress.Y].Cells["Šifra"].Value) != -1)
             {
-                int sifra = Convert.ToInt32(dgvPartneri.Rows[dgvPartneri.CurrentCellAddress.Y].Cells["__partnerid"].Value);
+                int partnerid = Convert.ToInt32(dgvPartneri.Rows[dgvPartneri.CurrentCellAddress.Y].Cells["__partnerid"].Value);
                 // The constant ' ' column __brisi carries the delete mark: btnBrisiKontakt sets it
                 // to "D" and btnSpremiKontakte reads it.
-                string upit = "select adresar.Kontakti.kontaktiID as \"__Šifra\", adresar.Kontakti.opis as \"Opis\", adresar.Kontakti.broj as \"Broj\", adresar.Kontakti.email as \"E-mail\", adresar.Kontakti.napomena as \"Napomena\", ' ' as \"__brisi\" from adresar.Kontakti where kontakti.partnerID=" + sifra;
+                string upit = "select adresar.Kontakti.kontaktiID as \"__Šifra\", adresar.Kontakti.opis as \"Opis\", adresar.Kontakti.broj as \"Broj\", adresar.Kontakti.email as \"E-mail\", adresar.Kontakti.napomena as \"Napomena\", ' ' as \"__brisi\" from adresar.Kontakti where kontakti.partnerID=" + partnerid;
                 DataTable kontakti = Baze.VratiTablicu(upit);
                 dgvKontakti.DataSource = kontakti;
                 dgvKontakti = Baze.MakniKolone(dgvKontakti);
@@ -322,8 +322,8 @@ namespace Adresar
                 // Single quotes are doubled because the search text is placed inside SQL string
                 // literals.
                 string trazi = textBoxPretrazi.Text.Replace("'", "''");
-                string pick = "";
-                if (checkBoxPretrazujPoOIBu.Checked) pick = "or adresar.partneri.oib LIKE '%" + trazi + "%'";
+                string poOIBu = "";
+                if (checkBoxPretrazujPoOIBu.Checked) poOIBu = "or adresar.partneri.oib LIKE '%" + trazi + "%'";
                 // The name is matched in upper case. The code is matched through to_char with a
                 // fixed width, so a part of its digits is enough to match. The OIB clause is added
                 // only when the checkbox is ticked.
@@ -331,7 +331,7 @@ namespace Adresar
                                   trazi.Trim().ToUpper() +
                 "%' or to_char(adresar.partneri.sifra,'99999999999999') LIKE '%" +
                                   trazi.ToUpper() + "%' or upper(adresar.partneri.dodataknazivu) LIKE '%" + 
-                                  trazi.ToUpper()+ "%' " + pick;
+                                  trazi.ToUpper()+ "%' " + poOIBu;
                 // Contacts are cleared because the selected partner may not be in the new result.
                 dgvKontakti.DataSource = null;
                 dgvKontakti.Refresh();
@@ -668,8 +668,8 @@ namespace Adresar
             {
                 con.Open();
                 NpgsqlCommand command = new NpgsqlCommand("select naziv||' '||coalesce(dodataknazivu,'') from adresar.partneri where partnerid=" + _id, con);
-                object wr = command.ExecuteScalar();
-                if (wr != null) return wr.ToString();
+                object naziv = command.ExecuteScalar();
+                if (naziv != null) return naziv.ToString();
                 return "";
             }
         }
@@ -698,10 +698,10 @@ namespace Adresar
 
         public static string vratiKontaktPoOpisu(int partid, string opis)
         {
-            object fpp = Uvijek.Baze.npgsqlScalar("SELECT broj FROM adresar.kontakti WHERE partnerid=" + partid +
+            object broj = Uvijek.Baze.npgsqlScalar("SELECT broj FROM adresar.kontakti WHERE partnerid=" + partid +
                                                   " and opis='" + (opis ?? "").Replace("'", "''") + "'");
-            if (fpp == null) return "";
-            return fpp.ToString();
+            if (broj == null) return "";
+            return broj.ToString();
         }
 
         private void dgvPartneri_DoubleClick(object sender, EventArgs e)
