@@ -36,7 +36,7 @@ namespace Adresar
             public partner_struct(int _id)
             {
                 partnerid = _id;
-                using (NpgsqlConnection cn = new NpgsqlConnection(Uvijek.Postavke.UcitajConnectionString(null, null, null)))
+                using (NpgsqlConnection cn = new NpgsqlConnection(Uvijek.Postavke.UcitajConnectionString()))
                 {
                     cn.Open();
                     // coalesce turns a NULL dodataknazivu into '' so the direct string cast below

@@ -12,7 +12,7 @@ namespace Adresar
             InitializeComponent();
             // The county list is loaded before the form is shown, because Save reads its
             // SelectedValue.
-            cbZupanija = Partneri.comboZupanija(Postavke.UcitajConnectionString(null, null, null), cbZupanija);
+            cbZupanija = Partneri.comboZupanija(Postavke.UcitajConnectionString(), cbZupanija);
             // Cleared so the caller sees "" after Cancel. Only a successful insert sets it.
             globalne._mjesto = "";
         }
@@ -27,7 +27,7 @@ namespace Adresar
             // Only the name is required. Whitespace alone counts as empty.
             if (tbNaziv.Text.Trim().Length > 0)
             {
-                using (NpgsqlConnection cn = new NpgsqlConnection(Postavke.UcitajConnectionString(null, null, null)))
+                using (NpgsqlConnection cn = new NpgsqlConnection(Postavke.UcitajConnectionString()))
                 {
                     cn.Open();
 

@@ -81,20 +81,10 @@ namespace Uvijek
             return "";
         }
 
-        /// <summary>
-        /// Connection string iz postavke [Baza] connectionstring; zadani server, baza ili korisnik
-        /// zamjenjuju onaj iz postavke.
-        /// </summary>
-        public static string UcitajConnectionString(string server = null, string baza = null, string korisnik = null)
+        /// <summary>Connection string iz postavke [Baza] connectionstring.</summary>
+        public static string UcitajConnectionString()
         {
-            NpgsqlConnectionStringBuilder csb = new NpgsqlConnectionStringBuilder(vratiPostavku("Baza", "connectionstring"));
-            if (server != null)
-                csb.Host = server;
-            if (baza != null)
-                csb.Database = baza;
-            if (korisnik != null)
-                csb.Username = korisnik;
-            return csb.ConnectionString;
+            return vratiPostavku("Baza", "connectionstring");
         }
 
         /// <summary>Sprema postavku u adresar.maticni, kao tekst vrijednosti.</summary>
