@@ -47,7 +47,7 @@ namespace Adresar
                     cmd.ExecuteNonQuery();
                     // For example, name "Mjesto" and code "12345" give "Mjesto  12345", with two
                     // spaces between them.
-                    globalne._mjesto = tbNaziv.Text.ToString() + "  " + mtbPostanskiBroj.Text.ToString();
+                    globalne._mjesto = tbNaziv.Text + "  " + mtbPostanskiBroj.Text;
                     Close();
                 }
                     
